@@ -1,0 +1,17 @@
+using Microsoft.Extensions.Logging;
+using Volo.Abp;
+
+namespace QuaviNia.XTime.Site.Exceptions;
+
+/// <summary>
+/// 验证错误
+/// </summary>
+public class VerificationCodeErrorException : BusinessException
+{
+    /// <summary>
+    /// Takes no data, so its localized message must have no placeholders.
+    /// </summary>
+    public VerificationCodeErrorException() : base("Site:00018", null, null, null, LogLevel.Warning)
+    {
+    }
+}
