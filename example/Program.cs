@@ -1,5 +1,8 @@
 // Does the host's part: starts an ABP application with SiteDomainSharedModule and prints what it shows.
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Localization;
 using QuaviNia.XTime.Site;
+using QuaviNia.XTime.Site.Localization;
 using Volo.Abp;
 
 using var application = AbpApplicationFactory.Create<SiteDomainSharedModule>();
@@ -9,3 +12,11 @@ foreach (var module in application.Modules)
 {
     Console.WriteLine($"Module: {module.Type.FullName}");
 }
+
+var localizer = application.ServiceProvider.GetRequiredService<IStringLocalizer<SiteResource>>();
+foreach (var code in new[] { SiteErrorCodes.DataNotExistsError, SiteErrorCodes.PasswordError, SiteErrorCodes.VerificationCodeError })
+{
+    Console.WriteLine($"{code}: {localizer[code]}");
+}
+
+Console.WriteLine($"FieldIsRequired: {localizer["FieldIsRequired", "Title"]}");
