@@ -2,8 +2,10 @@
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Localization;
 using QuaviNia.XTime.Site;
+using QuaviNia.XTime.Site.Exceptions;
 using QuaviNia.XTime.Site.Localization;
 using Volo.Abp;
+using Volo.Abp.ExceptionHandling;
 
 using var application = AbpApplicationFactory.Create<SiteDomainSharedModule>();
 application.Initialize();
@@ -20,3 +22,16 @@ foreach (var code in new[] { SiteErrorCodes.DataNotExistsError, SiteErrorCodes.P
 }
 
 Console.WriteLine($"FieldIsRequired: {localizer["FieldIsRequired", "Title"]}");
+
+var exceptionLocalizer = application.ServiceProvider.GetRequiredService<ExceptionMessageLocalizer>();
+Exception[] exceptions =
+[
+    new ExceedCreateSiteCountError(5),
+    new WithdrawalCapitalLimtErrorException(100m, 250.5m),
+    new DataNotExistsErrorException("Article"),
+    new VerificationCodeErrorException(),
+];
+foreach (var exception in exceptions)
+{
+    Console.WriteLine($"{exception.GetType().Name}: {exceptionLocalizer.GetMessage(exception)}");
+}

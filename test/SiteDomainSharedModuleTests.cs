@@ -1,9 +1,11 @@
 using System.Reflection;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Localization;
+using QuaviNia.XTime.Site.Exceptions;
 using QuaviNia.XTime.Site.Localization;
 using Volo.Abp;
 using Volo.Abp.Domain;
+using Volo.Abp.ExceptionHandling;
 using Volo.Abp.FeatureManagement;
 using Volo.Abp.Validation;
 using Xunit;
@@ -53,6 +55,44 @@ public class SiteDomainSharedModuleTests
         {
             Assert.Matches($"^{SiteErrorCodes.ModuleName}:[0-9]{{5}}$", code);
             Assert.False(localizer[code].ResourceNotFound, code);
+        });
+    }
+
+    [Fact]
+    public void Business_exception_becomes_its_text_with_its_data_filled_in()
+    {
+        using var application = StartApplication();
+        var exceptionLocalizer = application.ServiceProvider.GetRequiredService<ExceptionMessageLocalizer>();
+
+        Assert.Equal(
+            "The withdrawal amount 250 exceeds the withdrawable amount 100.",
+            exceptionLocalizer.GetMessage(new WithdrawalCapitalLimtErrorException(100m, 250m)));
+    }
+
+    [Fact]
+    public void Every_exception_has_a_site_error_code_and_a_text_with_all_placeholders_filled()
+    {
+        using var application = StartApplication();
+        var exceptionLocalizer = application.ServiceProvider.GetRequiredService<ExceptionMessageLocalizer>();
+        var localizer = application.ServiceProvider.GetRequiredService<IStringLocalizer<SiteResource>>();
+        var codes = ErrorCodes();
+        var exceptionTypes = typeof(SiteDomainSharedModule).Assembly.GetTypes()
+            .Where(t => t.Namespace == typeof(AddErrorException).Namespace && typeof(BusinessException).IsAssignableFrom(t))
+            .ToList();
+
+        Assert.Equal(20, exceptionTypes.Count);
+        Assert.All(exceptionTypes, type =>
+        {
+            var constructor = type.GetConstructors().Single();
+            var arguments = constructor.GetParameters()
+                .Select(p => p.ParameterType == typeof(string) ? "Article" : Convert.ChangeType(7, p.ParameterType))
+                .ToArray();
+            var exception = (BusinessException)constructor.Invoke(arguments);
+
+            Assert.Contains(exception.Code, codes);
+            Assert.StartsWith(SiteErrorCodes.ModuleName + ":", exception.Code);
+            Assert.False(localizer[exception.Code].ResourceNotFound, exception.Code);
+            Assert.DoesNotMatch(@"\{\w+\}", exceptionLocalizer.GetMessage(exception));
         });
     }
 
