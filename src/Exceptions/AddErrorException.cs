@@ -9,10 +9,9 @@ namespace QuaviNia.XTime.Site.Exceptions;
 public class AddErrorException : BusinessException
 {
     /// <summary>
-    /// Code "Site:00012" must stay equal to SiteErrorCodes.AddError; the name value fills the
-    /// message placeholder.
+    /// The name value fills the message placeholder.
     /// </summary>
-    public AddErrorException(string name) : base("Site:00012", null, null, null, LogLevel.Warning)
+    public AddErrorException(string name) : base(SiteErrorCodes.AddError, logLevel: LogLevel.Warning)
     {
         WithData("name", name);
     }

@@ -9,10 +9,9 @@ namespace QuaviNia.XTime.Site.Exceptions;
 public class CodeAlreadyExistsErrorException : BusinessException
 {
     /// <summary>
-    /// Code must stay equal to SiteErrorCodes.CodeAlreadyExistsError; "name" fills the localized
-    /// message.
+    /// "name" fills the localized message.
     /// </summary>
-    public CodeAlreadyExistsErrorException(string name) : base("Site:00004", null, null, null, LogLevel.Warning)
+    public CodeAlreadyExistsErrorException(string name) : base(SiteErrorCodes.CodeAlreadyExistsError, logLevel: LogLevel.Warning)
     {
         WithData("name", name);
     }

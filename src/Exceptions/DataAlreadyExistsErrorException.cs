@@ -9,10 +9,9 @@ namespace QuaviNia.XTime.Site.Exceptions;
 public class DataAlreadyExistsErrorException : BusinessException
 {
     /// <summary>
-    /// Code must stay equal to SiteErrorCodes.DataAlreadyExistsError; logged as a warning, not an
-    /// error.
+    /// Logged as a warning, not an error.
     /// </summary>
-    public DataAlreadyExistsErrorException(string name) : base("Site:00005", null, null, null, LogLevel.Warning)
+    public DataAlreadyExistsErrorException(string name) : base(SiteErrorCodes.DataAlreadyExistsError, logLevel: LogLevel.Warning)
     {
         WithData("name", name);
     }

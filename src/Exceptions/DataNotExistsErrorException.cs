@@ -9,10 +9,9 @@ namespace QuaviNia.XTime.Site.Exceptions;
 public class DataNotExistsErrorException : BusinessException
 {
     /// <summary>
-    /// Code must stay equal to SiteErrorCodes.DataNotExistsError; "name" fills the localized
-    /// message.
+    /// "name" fills the localized message.
     /// </summary>
-    public DataNotExistsErrorException(string name) : base("Site:00003", null, null, null, LogLevel.Warning)
+    public DataNotExistsErrorException(string name) : base(SiteErrorCodes.DataNotExistsError, logLevel: LogLevel.Warning)
     {
         WithData("name", name);
     }

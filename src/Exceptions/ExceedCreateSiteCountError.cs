@@ -11,7 +11,7 @@ public class ExceedCreateSiteCountError : BusinessException
     /// <summary>
     /// Carries the site limit as "count" so the message can show the reached maximum.
     /// </summary>
-    public ExceedCreateSiteCountError(int count) : base("Site:00014", null, null, null, LogLevel.Warning)
+    public ExceedCreateSiteCountError(int count) : base(SiteErrorCodes.ExceedCreateSiteCountError, logLevel: LogLevel.Warning)
     {
         WithData("count", count);
     }

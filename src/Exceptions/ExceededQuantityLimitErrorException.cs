@@ -9,10 +9,9 @@ namespace QuaviNia.XTime.Site.Exceptions;
 public class ExceededQuantityLimitErrorException : BusinessException
 {
     /// <summary>
-    /// Code must stay equal to SiteErrorCodes.ExceededQuantityLimitError; "name" fills the
-    /// localized message.
+    /// "name" fills the localized message.
     /// </summary>
-    public ExceededQuantityLimitErrorException(string name) : base("Site:00007", null, null, null, LogLevel.Warning)
+    public ExceededQuantityLimitErrorException(string name) : base(SiteErrorCodes.ExceededQuantityLimitError, logLevel: LogLevel.Warning)
     {
         WithData("name", name);
     }

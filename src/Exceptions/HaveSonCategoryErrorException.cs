@@ -9,10 +9,9 @@ namespace QuaviNia.XTime.Site.Exceptions;
 public class HaveSonCategoryErrorException : BusinessException
 {
     /// <summary>
-    /// Code must stay equal to SiteErrorCodes.HaveSonCategoryError; "name" fills the localized
-    /// message.
+    /// "name" fills the localized message.
     /// </summary>
-    public HaveSonCategoryErrorException(string name) : base("Site:00011", null, null, null, LogLevel.Warning)
+    public HaveSonCategoryErrorException(string name) : base(SiteErrorCodes.HaveSonCategoryError, logLevel: LogLevel.Warning)
     {
         WithData("name", name);
     }

@@ -9,10 +9,9 @@ namespace QuaviNia.XTime.Site.Exceptions;
 public class NoPermissionUseThisFeatureModuleErrorException : BusinessException
 {
     /// <summary>
-    /// Shares its message meaning with code 00008 but uses its own code "Site:00020"; keep both in
-    /// sync with SiteErrorCodes.
+    /// Shares its message meaning with code 00008 but uses its own code "Site:00020".
     /// </summary>
-    public NoPermissionUseThisFeatureModuleErrorException(string name) : base("Site:00020", null, null, null, LogLevel.Warning)
+    public NoPermissionUseThisFeatureModuleErrorException(string name) : base(SiteErrorCodes.NoPermissionUseThisFeatureModuleError, logLevel: LogLevel.Warning)
     {
         WithData("name", name);
     }

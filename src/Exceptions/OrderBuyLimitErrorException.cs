@@ -11,6 +11,6 @@ namespace QuaviNia.XTime.Site.Exceptions
         /// <summary>
         /// Data key is "name", so message templates must use that placeholder.
         /// </summary>
-        public OrderBuyLimitErrorException(string name) : base(code: "Site:00006", logLevel: LogLevel.Warning) => WithData(nameof(name), name);
+        public OrderBuyLimitErrorException(string name) : base(code: SiteErrorCodes.StatusError, logLevel: LogLevel.Warning) => WithData(nameof(name), name);
     }
 }

@@ -9,10 +9,9 @@ namespace QuaviNia.XTime.Site.Exceptions;
 public class ParameterTypeErrorException : BusinessException
 {
     /// <summary>
-    /// Code must stay equal to SiteErrorCodes.ParameterTypeError; "name" fills the localized
-    /// message.
+    /// "name" fills the localized message.
     /// </summary>
-    public ParameterTypeErrorException(string name) : base("Site:00001", null, null, null, LogLevel.Warning)
+    public ParameterTypeErrorException(string name) : base(SiteErrorCodes.ParameterTypeError, logLevel: LogLevel.Warning)
     {
         WithData("name", name);
     }

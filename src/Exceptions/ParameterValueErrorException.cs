@@ -9,10 +9,9 @@ namespace QuaviNia.XTime.Site.Exceptions;
 public class ParameterValueErrorException : BusinessException
 {
     /// <summary>
-    /// Code must stay equal to SiteErrorCodes.ParameterValueError; "name" fills the localized
-    /// message.
+    /// "name" fills the localized message.
     /// </summary>
-    public ParameterValueErrorException(string name) : base("Site:00002", null, null, null, LogLevel.Warning)
+    public ParameterValueErrorException(string name) : base(SiteErrorCodes.ParameterValueError, logLevel: LogLevel.Warning)
     {
         WithData("name", name);
     }

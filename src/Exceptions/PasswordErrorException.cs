@@ -9,9 +9,9 @@ namespace QuaviNia.XTime.Site.Exceptions;
 public class PasswordErrorException : BusinessException
 {
     /// <summary>
-    /// Code must stay equal to SiteErrorCodes.PasswordError; "name" fills the localized message.
+    /// "name" fills the localized message.
     /// </summary>
-    public PasswordErrorException(string name) : base("Site:00009", null, null, null, LogLevel.Warning)
+    public PasswordErrorException(string name) : base(SiteErrorCodes.PasswordError, logLevel: LogLevel.Warning)
     {
         WithData("name", name);
     }

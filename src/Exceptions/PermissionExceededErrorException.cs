@@ -9,10 +9,9 @@ namespace QuaviNia.XTime.Site.Exceptions;
 public class PermissionExceededErrorException : BusinessException
 {
     /// <summary>
-    /// Code must stay equal to SiteErrorCodes.PermissionExceededError; "name" fills the localized
-    /// message.
+    /// "name" fills the localized message.
     /// </summary>
-    public PermissionExceededErrorException(string name) : base("Site:00008", null, null, null, LogLevel.Warning)
+    public PermissionExceededErrorException(string name) : base(SiteErrorCodes.PermissionExceededError, logLevel: LogLevel.Warning)
     {
         WithData("name", name);
     }

@@ -9,9 +9,9 @@ namespace QuaviNia.XTime.Site.Exceptions;
 public class StatusErrorException : BusinessException
 {
     /// <summary>
-    /// Code must stay equal to SiteErrorCodes.StatusError; "name" fills the localized message.
+    /// "name" fills the localized message.
     /// </summary>
-    public StatusErrorException(string name) : base("Site:00006", null, null, null, LogLevel.Warning)
+    public StatusErrorException(string name) : base(SiteErrorCodes.StatusError, logLevel: LogLevel.Warning)
     {
         WithData("name", name);
     }

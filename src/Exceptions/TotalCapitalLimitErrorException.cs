@@ -8,7 +8,7 @@ namespace QuaviNia.XTime.Site.Exceptions;
 /// </summary>
 public class TotalCapitalLimitErrorException : BusinessException
 {
-    public TotalCapitalLimitErrorException(decimal totalCapital, decimal money) : base("Site:00017", null, null, null, LogLevel.Warning)
+    public TotalCapitalLimitErrorException(decimal totalCapital, decimal money) : base(SiteErrorCodes.TotalCapitalLimitError, logLevel: LogLevel.Warning)
     {
         // Data keys are case-sensitive placeholders in the localized text, so renaming them breaks
         // the message.

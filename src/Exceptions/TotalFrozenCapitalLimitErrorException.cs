@@ -7,7 +7,7 @@ namespace QuaviNia.XTime.Site.Exceptions;
 /// </summary>
 public class TotalFrozenCapitalLimitErrorException : BusinessException
 {
-    public TotalFrozenCapitalLimitErrorException(decimal totalFrozenCapitalAmount, decimal withdrawalAmount) : base("Site:00016", null, null, null, LogLevel.Warning)
+    public TotalFrozenCapitalLimitErrorException(decimal totalFrozenCapitalAmount, decimal withdrawalAmount) : base(SiteErrorCodes.TotalFrozenCapitalLimitError, logLevel: LogLevel.Warning)
     {
         // Both amounts are passed so the message can show the frozen total against the requested
         // withdrawal.

@@ -9,9 +9,9 @@ namespace QuaviNia.XTime.Site.Exceptions;
 public class UploadErrorException : BusinessException
 {
     /// <summary>
-    /// Code must stay equal to SiteErrorCodes.UploadError; "name" fills the localized message.
+    /// "name" fills the localized message.
     /// </summary>
-    public UploadErrorException(string name) : base("Site:00010", null, null, null, LogLevel.Warning)
+    public UploadErrorException(string name) : base(SiteErrorCodes.UploadError, logLevel: LogLevel.Warning)
     {
         WithData("name", name);
     }

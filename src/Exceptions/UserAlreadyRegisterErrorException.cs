@@ -9,10 +9,9 @@ namespace QuaviNia.XTime.Site.Exceptions;
 public class UserAlreadyRegisterErrorException : BusinessException
 {
     /// <summary>
-    /// Code must stay equal to SiteErrorCodes.UserAlreadyRegisterError; "name" fills the localized
-    /// message.
+    /// "name" fills the localized message.
     /// </summary>
-    public UserAlreadyRegisterErrorException(string name) : base("Site:00019", null, null, null, LogLevel.Warning)
+    public UserAlreadyRegisterErrorException(string name) : base(SiteErrorCodes.UserAlreadyRegisterError, logLevel: LogLevel.Warning)
     {
         WithData("name", name);
     }

@@ -11,7 +11,7 @@ public class VerificationCodeErrorException : BusinessException
     /// <summary>
     /// Takes no data, so its localized message must have no placeholders.
     /// </summary>
-    public VerificationCodeErrorException() : base("Site:00018", null, null, null, LogLevel.Warning)
+    public VerificationCodeErrorException() : base(SiteErrorCodes.VerificationCodeError, logLevel: LogLevel.Warning)
     {
     }
 }

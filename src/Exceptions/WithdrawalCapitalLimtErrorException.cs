@@ -7,7 +7,7 @@ namespace QuaviNia.XTime.Site.Exceptions;
 /// </summary>
 public class WithdrawalCapitalLimtErrorException : BusinessException
 {
-    public WithdrawalCapitalLimtErrorException(decimal withdrawableAmount, decimal withdrawalAmount) : base("Site:00015", null, null, null, LogLevel.Warning)
+    public WithdrawalCapitalLimtErrorException(decimal withdrawableAmount, decimal withdrawalAmount) : base(SiteErrorCodes.WithdrawalCapitalLimitError, logLevel: LogLevel.Warning)
     {
         // Placeholder keys here must match the localized text for code "Site:00015".
         WithData("WithdrawableAmount", withdrawableAmount);
