@@ -41,8 +41,8 @@ public class SiteDomainSharedModule : AbpModule
         Configure<AbpExceptionLocalizationOptions>(options =>
         {
             // The "Site" prefix maps any BusinessException code starting with "Site:" to
-            // SiteResource, so the codes below must keep that prefix to be localized.
-            options.MapCodeNamespace("Site", typeof(SiteResource));
+            // SiteResource, so the codes in SiteErrorCodes must keep that prefix to be localized.
+            options.MapCodeNamespace(SiteErrorCodes.ModuleName, typeof(SiteResource));
         });
     }
 }
